@@ -1,0 +1,32 @@
+using UnityEngine;
+
+/// <summary>
+/// Kept across scene loads so pause, resume and quit always reach analytics.
+/// </summary>
+public class UmengManager : MonoBehaviour {
+
+    // Use this for initialization
+    void Awake()
+    {
+        DontDestroyOnLoad(this.transform.gameObject);
+
+    }
+
+    void OnApplicationPause(bool isPause)
+    {
+        if (isPause)
+        {
+            Umeng.Analytics.onPause();
+        }
+        else
+        {
+            Umeng.Analytics.onResume();
+
+        }
+    }
+
+    void OnApplicationQuit()
+    {
+        Umeng.Analytics.onKillProcess();
+    }
+}
