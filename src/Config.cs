@@ -1,0 +1,5 @@
+public class Config
+{
+	public static Config SharedConfig = new Config();
+	public bool IsChinese;
+}

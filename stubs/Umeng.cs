@@ -1,0 +1,23 @@
+// Stand-in for the Umeng analytics SDK: prints each event in place of sending it.
+using System;
+
+namespace Umeng
+{
+	public static class Analytics
+	{
+		public static void onPause()
+		{
+			Console.WriteLine("Umeng onPause");
+		}
+
+		public static void onResume()
+		{
+			Console.WriteLine("Umeng onResume");
+		}
+
+		public static void onKillProcess()
+		{
+			Console.WriteLine("Umeng onKillProcess");
+		}
+	}
+}
